@@ -51,6 +51,9 @@ namespace ClipboardManager
             // 绑定数据源
             HistoryListBox.ItemsSource = _clipboardService.ClipboardHistory;
 
+            // 历史记录变化时重新筛选列表并更新计数
+            _clipboardService.ClipboardHistory.CollectionChanged += (s, e) => FilterHistory();
+
             // 初始化托盘图标
             Loaded += MainWindow_Loaded;
             // Closing is always cancelled, so the only way out is the tray menu's exit item, which
@@ -169,6 +172,8 @@ namespace ClipboardManager
             var exitItem = new WinForms.ToolStripMenuItem("退出");
             exitItem.Click += (s, e) =>
             {
+                // 停止监控剪贴板
+                _clipboardService.StopMonitoring();
                 // The tray icon is disposed before shutdown so it does not stay in the
                 // notification area after the process ends.
                 _notifyIcon?.Dispose();
@@ -195,6 +200,15 @@ namespace ClipboardManager
         /// </summary>
         private void SearchBox_TextChanged(object sender, TextChangedEventArgs e)
         {
+            FilterHistory();
+        }
+
+        /// <summary>
+        /// Runs when the search text changes and whenever the history changes, so the list and
+        /// the title's count always follow the history.
+        /// </summary>
+        private void FilterHistory()
+        {
             var searchText = SearchBox.Text.ToLower();
 
             // Empty or whitespace-only search text rebinds the live collection, so new entries
@@ -211,8 +225,8 @@ namespace ClipboardManager
                     .Where(item => item.Content.ToLower().Contains(searchText))
                     .ToList();
 
-                // A filtered list is a snapshot: new clipboard entries and deletions do not show
-                // in it until the search text changes again.
+                // The filtered list is rebuilt on every history change, so new entries, deletions
+                // and a clear show in it at once.
                 HistoryListBox.ItemsSource = filtered;
             }
 

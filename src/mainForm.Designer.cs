@@ -52,6 +52,7 @@ namespace ClipboardManager
             this.fitToWindowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.normalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.centerImageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.autosizeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.copyImageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.Splitter.Panel1.SuspendLayout();
             this.Splitter.Panel2.SuspendLayout();
@@ -215,7 +216,8 @@ namespace ClipboardManager
             this.displayToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fitToWindowToolStripMenuItem,
             this.normalToolStripMenuItem,
-            this.centerImageToolStripMenuItem});
+            this.centerImageToolStripMenuItem,
+            this.autosizeToolStripMenuItem});
             this.displayToolStripMenuItem.Name = "displayToolStripMenuItem";
             this.displayToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.displayToolStripMenuItem.Text = "Display";
@@ -240,6 +242,13 @@ namespace ClipboardManager
             this.centerImageToolStripMenuItem.Size = new System.Drawing.Size(149, 22);
             this.centerImageToolStripMenuItem.Text = "Center Image";
             this.centerImageToolStripMenuItem.Click += new System.EventHandler(this.centerImageToolStripMenuItem_Click);
+            // 
+            // autosizeToolStripMenuItem
+            // 
+            this.autosizeToolStripMenuItem.Name = "autosizeToolStripMenuItem";
+            this.autosizeToolStripMenuItem.Size = new System.Drawing.Size(149, 22);
+            this.autosizeToolStripMenuItem.Text = "Autosize";
+            this.autosizeToolStripMenuItem.Click += new System.EventHandler(this.autosizeToolStripMenuItem_Click);
             // 
             // copyImageToolStripMenuItem
             // 
@@ -287,6 +296,7 @@ namespace ClipboardManager
         private System.Windows.Forms.ToolStripMenuItem normalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fitToWindowToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem centerImageToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem autosizeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem clearClipboardToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveListToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem loadListToolStripMenuItem;
