@@ -93,10 +93,10 @@ namespace ClipboardManager
                     {
   
                         Image I = (Image)iData.GetData(DataFormats.Bitmap, true);
-                        // Saved relative to the current working directory. The list entry below
-                        // uses Application.StartupPath, so the two paths match only when those
-                        // directories are the same.
-                        I.Save("image" + ImageNumber.ToString() + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                        // Saved in Application.StartupPath, the same path the list entry below
+                        // holds, whatever the current working directory is.
+                        I.Save(Application.StartupPath + "\\image" + ImageNumber.ToString() + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                        I.Dispose();
                         ItemsList.Items.Add(Application.StartupPath + "\\image" + ImageNumber.ToString() + ".jpg");
                         ItemsList.SelectedIndex = ItemsList.Items.Count - 1;
                         ImageNumber++;
@@ -170,7 +170,7 @@ namespace ClipboardManager
             if (File.Exists("Startup.config") == false)
             {
                 MessageBox.Show("Any text or image you copy will be saved in the list to the left.\r\n\r\nAny readable file (text or picture) you drag into the list will be saved.\r\n\r\nYou can drag multiple files into the list box.\r\n\r\nAny text you drag into the list from other programs will be saved.\r\n\r\nAny Image URLs copied will be saved as text but viewed as images.\r\n\r\nAny readable item (File, Text, Picture) selected in the list will display here.\r\n\r\nRight click on the list for a list of options, including \"Copy\"\r\n\r\nIf you select \"Copy Automatically\" in the right-click menu, anything in the list will be automatically copied when selected.\r\n\r\nDeleting the entire list will not clear your clipboard. Only clicking \"Clear Clipboard\" will. You can save your lists and load them, however loaded lists will not display pictures that have been copied from the internet (unless the URL was copied, and not the image itself).", "Application Information - Please Read");
-                File.Create("Startup.config");
+                File.Create("Startup.config").Close();
             }
         }
 
@@ -450,9 +450,8 @@ namespace ClipboardManager
         {
             try
             {
-                // This extension set leaves out ".bmp", which SelectedIndexChanged does treat as
-                // an image, so a .bmp entry is copied as the display text.
-                if (ItemsList.SelectedItem.ToString().ToLower().EndsWith(".jpg") || ItemsList.SelectedItem.ToString().ToLower().EndsWith(".png") || ItemsList.SelectedItem.ToString().ToLower().EndsWith(".ico") || ItemsList.SelectedItem.ToString().ToLower().EndsWith(".gif"))
+                // The same extension set that SelectedIndexChanged shows as a picture.
+                if (ItemsList.SelectedItem.ToString().ToLower().EndsWith(".jpg") || ItemsList.SelectedItem.ToString().ToLower().EndsWith(".png") || ItemsList.SelectedItem.ToString().ToLower().EndsWith(".ico") || ItemsList.SelectedItem.ToString().ToLower().EndsWith(".gif") || ItemsList.SelectedItem.ToString().ToLower().EndsWith(".bmp"))
                 {
                     NoCopy = true;
                     Clipboard.SetImage(ItemsPicture.Image);
@@ -460,7 +459,9 @@ namespace ClipboardManager
                 }
                 else
                 {
+                    NoCopy = true;
                     Clipboard.SetText(ItemsDisplay.Text);
+                    NoCopy = false;
                 }
             }
             catch
@@ -547,11 +548,12 @@ namespace ClipboardManager
 
         private void mainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Deletes imageN.jpg for N from 0 to ImageNumber-1 in the working directory. After two
-            // captures ImageNumber is 3, so image0 to image2 are tried.
+            // Deletes imageN.jpg for N from 0 to ImageNumber-1 in Application.StartupPath, where
+            // DisplayClipboardData saved them. After two captures ImageNumber is 3, so image0 to
+            // image2 are tried.
             for (int i = 0; i < ImageNumber; i++)
             {
-                File.Delete("image" + i.ToString() + ".jpg");
+                File.Delete(Application.StartupPath + "\\image" + i.ToString() + ".jpg");
             }
             Application.Exit();
         }
