@@ -299,10 +299,9 @@ namespace ClipboardManager
                 string[] s = ((string[])(e.Data.GetData(DataFormats.FileDrop, false)));
                 for (int i = 0; i < s.Length; i++)
                 {
-                    if (ItemsList.Items.Contains(s[i].ToString()) == false)
+                    if (ItemsList.Items.Contains(s[i]) == false)
                     {
-                        string Temp = s[i].ToString();
-                        ItemsList.Items.Add(Temp);
+                        ItemsList.Items.Add(s[i]);
                         ItemsList.SelectedIndex = ItemsList.Items.Count - 1;
                         if (ItemsList.SelectedIndex < 0)
                         {
@@ -620,7 +619,7 @@ namespace ClipboardManager
                 OFD.InitialDirectory = Application.StartupPath;
                 OFD.ShowDialog();
                 StreamReader SR;
-                SR = new StreamReader(Convert.ToString(OFD.FileName));
+                SR = new StreamReader(OFD.FileName);
 
                 // The current list is replaced, not merged with the loaded one.
                 ItemsList.Items.Clear();
@@ -629,7 +628,7 @@ namespace ClipboardManager
                 {
                     // Reverses the encoding used when saving, so "a|||||b" becomes "a\r\nb" again.
                     // An entry that itself contained "|||||" also gets line breaks.
-                    ItemsList.Items.Add(Convert.ToString(SR.ReadLine()).Replace("|||||", "\r\n"));
+                    ItemsList.Items.Add(SR.ReadLine().Replace("|||||", "\r\n"));
                 }
                 SR.Close();
             }
