@@ -5,7 +5,7 @@ namespace ClipboardManager.Tests
 {
     public class ClipboardItemTests
     {
-        // W8: the list shows up to 50 characters, then "..."
+        // The list shows up to 50 characters, then "..."
         [Fact]
         public void Preview_ShowsAtMostFiftyCharactersThenEllipsis()
         {
